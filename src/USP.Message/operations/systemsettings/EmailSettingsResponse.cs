@@ -1,0 +1,25 @@
+using ProtoBuf;
+using System;
+using System.Runtime.Serialization;
+
+namespace com.honeywell.usp.message.operations.systemsettings
+{
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"EmailSettingsResponse")]
+    [global::System.Runtime.Serialization.DataContract(Name=@"EmailSettingsResponse")]
+    public class EmailSettingsResponse : global::ProtoBuf.IExtensible
+    {
+        private int _ErrorCode;
+        [global::ProtoBuf.ProtoMemberAttribute(1, IsRequired = true, Name=@"ErrorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Runtime.Serialization.DataMember(Name=@"ErrorCode", Order=1, IsRequired=true)]
+        public int ErrorCode
+        {
+            get { return _ErrorCode; }
+            set { _ErrorCode = value; }
+        }
+        private global::ProtoBuf.IExtension extensionObject;
+        #region IExtensible Members
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+        { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+        #endregion
+    }
+}

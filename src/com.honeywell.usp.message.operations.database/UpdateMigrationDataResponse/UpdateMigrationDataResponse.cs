@@ -1,0 +1,42 @@
+using System;
+using ProtoBuf;
+namespace com.honeywell.usp.message.operations.database
+{
+    [global::System.Serializable, ProtoContract(Name = @"UpdateMigrationDataResponse")]
+    [global::System.Runtime.Serialization.DataContract(Name = @"UpdateMigrationDataResponse")]
+    public class UpdateMigrationDataResponse : global::ProtoBuf.IExtensible
+    {
+        private int _ErrorCode;
+
+        private int? _IsMigrationRequired;
+        private global::ProtoBuf.IExtension extensionObject;
+
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name = @"ErrorCode", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Runtime.Serialization.DataMember(Order = 1, IsRequired = true, Name = @"ErrorCode")]
+        public int ErrorCode
+        {
+            get { return _ErrorCode; }
+            set { _ErrorCode = value; }
+        }
+
+        [global::ProtoBuf.ProtoMember(100, IsRequired = false, Name = @"IsMigrationRequired", DataFormat = global::ProtoBuf.DataFormat.TwosComplement)]
+        [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"IsMigrationRequired")]
+        public int IsMigrationRequired
+        {
+            get { return _IsMigrationRequired ?? default(int); }
+            set { _IsMigrationRequired = value; }
+        }
+        [global::System.Xml.Serialization.XmlIgnore]
+        [global::System.ComponentModel.Browsable(false)]
+        public bool IsMigrationRequiredSpecified
+        {
+            get { return _IsMigrationRequired != null; }
+            set { if (value == (_IsMigrationRequired == null)) _IsMigrationRequired = value ? this.IsMigrationRequired : (int?)null; }
+        }
+        private bool ShouldSerializeIsMigrationRequired() { return IsMigrationRequiredSpecified; }
+        private void ResetIsMigrationRequired() { IsMigrationRequiredSpecified = false; }
+
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}

@@ -1,0 +1,38 @@
+using System;
+using ProtoBuf;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+namespace com.honeywell.usp.message.operations.user {
+    [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"ResetPassword")]
+    [global::System.Runtime.Serialization.DataContract(Name="ResetPassword")]
+    public partial class ResetPassword : global::ProtoBuf.IExtensible {
+        private string _UserName;
+        private string _NewPassword;
+        private string _NewPasswordConfirm;
+        private global::ProtoBuf.IExtension extensionObject;
+        public ResetPassword() {}
+        [global::ProtoBuf.ProtoMember(1, IsRequired = true, Name=@"UserName", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.Runtime.Serialization.DataMember(Order=1, IsRequired=true, Name=@"UserName")]
+        public string UserName
+        {
+            get { return _UserName; }
+            set { _UserName = value; }
+        }
+        [global::ProtoBuf.ProtoMember(2, IsRequired = true, Name=@"NewPassword", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.Runtime.Serialization.DataMember(Order=2, IsRequired=true, Name=@"NewPassword")]
+        public string NewPassword
+        {
+            get { return _NewPassword; }
+            set { _NewPassword = value; }
+        }
+        [global::ProtoBuf.ProtoMember(3, IsRequired = true, Name=@"NewPasswordConfirm", DataFormat = global::ProtoBuf.DataFormat.Default)]
+        [global::System.Runtime.Serialization.DataMember(Order=3, IsRequired=true, Name=@"NewPasswordConfirm")]
+        public string NewPasswordConfirm
+        {
+            get { return _NewPasswordConfirm; }
+            set { _NewPasswordConfirm = value; }
+        }
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+          => global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+    }
+}
