@@ -27,7 +27,7 @@ namespace com.honeywell.usp.message.models.database
             set
             {
                 if (value == (_From == null))
-                    _From = value ? this.From : default;
+                    _From = value ? this.From : (long?)null;
             }
         }
 
@@ -51,7 +51,7 @@ namespace com.honeywell.usp.message.models.database
             set
             {
                 if (value == (_To == null))
-                    _To = value ? this.To : default;
+                    _To = value ? this.To : (long?)null;
             }
         }
 
