@@ -34,7 +34,7 @@ namespace com.honeywell.usp.message.models.device.generic
             set
             {
                 if (value == (_Status == null))
-                    _Status = value ? this.Status : default;
+                    _Status = value ? this.Status : (long?)null;
             }
         }
 
