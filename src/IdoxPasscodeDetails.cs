@@ -43,7 +43,7 @@ namespace com.honeywell.usp.message.models.device.generic
             set
             {
                 if (value == (_DeviceStatus == null))
-                    _DeviceStatus = value ? this.DeviceStatus : default;
+                    _DeviceStatus = value ? (int?)this.DeviceStatus : null;
             }
         }
 
