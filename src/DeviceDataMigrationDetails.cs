@@ -171,7 +171,7 @@ namespace com.honeywell.usp.message.models.device.generic
             set
             {
                 if (value == (_gmt_offset_from_localtimezone == null))
-                    _gmt_offset_from_localtimezone = value ? this.gmt_offset_from_localtimezone : default;
+                    _gmt_offset_from_localtimezone = value ? this.gmt_offset_from_localtimezone : (long?)null;
             }
         }
 
