@@ -1,5 +1,6 @@
 using com.honeywell.usp.message.models.common;
 using com.honeywell.usp.message.models.communication;
+using com.honeywell.usp.message.models.database;
 using com.honeywell.usp.message.models.communication.prisaren;
 using com.honeywell.usp.message.models.device.generic;
 using com.honeywell.usp.message.models.errorcode;
@@ -109,6 +110,12 @@ namespace UspMessageLibrary.Tests
             var moved = Wire.ThroughEnvelope(migration).DeviceLocationFieldsList[0];
             Assert.Equal("MA217-000123", moved.DeviceSerialNumber);
             Assert.Equal(("Plant 2", 9), (moved.LocationFields[0].LocationName, moved.LocationFields[0].LocationFieldId));
+
+            var window = new FilterByTime { From = 1700000000, To = 1700086400 };
+            window.ToSpecified = false;
+            var query = new GetAutoDockDeviceList { QueryCondition = new BasicQueryCondition(), FirstCommunicationDate = window };
+            var since = Wire.ThroughEnvelope(query).FirstCommunicationDate;
+            Assert.Equal((1700000000L, false), (since.From, since.ToSpecified));
         }
 
         [Fact]
