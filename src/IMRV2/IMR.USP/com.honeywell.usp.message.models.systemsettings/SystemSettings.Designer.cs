@@ -141,7 +141,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"RadiationDose")]
         public int RadiationDose
         {
-            get { return _RadiationDose ?? (int)1; }
+            get { return _RadiationDose ?? 1; }
             set { _RadiationDose = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -203,7 +203,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"Enable")]
         public bool Enable
         {
-            get { return _Enable ?? (bool)true; }
+            get { return _Enable ?? true; }
             set { _Enable = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -224,7 +224,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=101, IsRequired=false, Name=@"ServicePort")]
         public int ServicePort
         {
-            get { return _ServicePort ?? (int)9106; }
+            get { return _ServicePort ?? 9106; }
             set { _ServicePort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -264,7 +264,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"Enable")]
         public bool Enable
         {
-            get { return _Enable ?? (bool)true; }
+            get { return _Enable ?? true; }
             set { _Enable = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -285,7 +285,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=101, IsRequired=false, Name=@"ServicePort")]
         public int ServicePort
         {
-            get { return _ServicePort ?? (int)9103; }
+            get { return _ServicePort ?? 9103; }
             set { _ServicePort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -306,7 +306,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=102, IsRequired=false, Name=@"IsAutoPRISARENAutoDiscoveryEnabled")]
         public bool IsAutoPRISARENAutoDiscoveryEnabled
         {
-            get { return _IsAutoPRISARENAutoDiscoveryEnabled ?? (bool)false; }
+            get { return _IsAutoPRISARENAutoDiscoveryEnabled ?? false; }
             set { _IsAutoPRISARENAutoDiscoveryEnabled = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -334,7 +334,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=103, IsRequired=false, Name=@"EraseAutoPrisaren")]
         public bool EraseAutoPrisaren
         {
-            get { return _EraseAutoPrisaren ?? (bool)false; }
+            get { return _EraseAutoPrisaren ?? false; }
             set { _EraseAutoPrisaren = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -373,7 +373,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"Enable")]
         public bool Enable
         {
-            get { return _Enable ?? (bool)true; }
+            get { return _Enable ?? true; }
             set { _Enable = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -394,7 +394,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=101, IsRequired=false, Name=@"ServicePort")]
         public int ServicePort
         {
-            get { return _ServicePort ?? (int)9104; }
+            get { return _ServicePort ?? 9104; }
             set { _ServicePort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -415,7 +415,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=102, IsRequired=false, Name=@"IsIDOXAutoDiscoveryEnabled")]
         public bool IsIDOXAutoDiscoveryEnabled
         {
-            get { return _IsIDOXAutoDiscoveryEnabled ?? (bool)false; }
+            get { return _IsIDOXAutoDiscoveryEnabled ?? false; }
             set { _IsIDOXAutoDiscoveryEnabled = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -461,7 +461,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=100, IsRequired=false, Name=@"Enable")]
         public bool Enable
         {
-            get { return _Enable ?? (bool)true; }
+            get { return _Enable ?? true; }
             set { _Enable = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -482,7 +482,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=101, IsRequired=false, Name=@"ServicePort")]
         public int ServicePort
         {
-            get { return _ServicePort ?? (int)9105; }
+            get { return _ServicePort ?? 9105; }
             set { _ServicePort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -503,7 +503,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=102, IsRequired=false, Name=@"UDPReceivePort")]
         public int UDPReceivePort
         {
-            get { return _UDPReceivePort ?? (int)50009; }
+            get { return _UDPReceivePort ?? 50009; }
             set { _UDPReceivePort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
@@ -524,7 +524,7 @@ namespace com.honeywell.usp.message.models.systemsettings {
         [global::System.Runtime.Serialization.DataMember(Order=103, IsRequired=false, Name=@"UDPSendPort")]
         public int UDPSendPort
         {
-            get { return _UDPSendPort ?? (int)50010; }
+            get { return _UDPSendPort ?? 50010; }
             set { _UDPSendPort = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]

@@ -36,7 +36,7 @@ namespace com.honeywell.usp.message.operations.database
         [DataMember(Name = "ProductType", Order = 102, IsRequired = false), ProtoMember(102, IsRequired = false, Name = @"ProductType", DataFormat = DataFormat.TwosComplement)]
         public int ProductType
         {
-            get { return _ProductType ?? ((int)2); }
+            get { return _ProductType ?? 2; }
             set { _ProductType = value; }
         }
         [global::System.Xml.Serialization.XmlIgnore]
