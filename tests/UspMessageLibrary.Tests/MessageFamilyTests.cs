@@ -1,7 +1,7 @@
 using com.honeywell.usp.message.models.common;
 using com.honeywell.usp.message.models.communication;
-using com.honeywell.usp.message.models.database;
 using com.honeywell.usp.message.models.communication.prisaren;
+using com.honeywell.usp.message.models.database;
 using com.honeywell.usp.message.models.device.generic;
 using com.honeywell.usp.message.models.errorcode;
 using com.honeywell.usp.message.models.user;
